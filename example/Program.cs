@@ -9,7 +9,7 @@ public class Program
     public static void Main()
     {
         // 最初のシーン
-        DataBase first = new DataBase();
+        new DataBase();
         Console.WriteLine("launch: life " + DataBase.life + " of " + DataBase.lifeTotal
             + ", enemyLife " + DataBase.enemyLife + " of total " + DataBase.enemyLifeTotal
             + ", allyID " + DataBase.allyID + ", roundDeath " + DataBase.roundDeath
@@ -25,7 +25,7 @@ public class Program
         DataBase.deathScene = "Lobby";
 
         // 次のシーン
-        DataBase next = new DataBase();
+        new DataBase();
         Console.WriteLine("next scene: ash " + DataBase.ash
             + ", boughtItem[2] " + DataBase.boughtItem[2]
             + ", deathScene " + DataBase.deathScene);
